@@ -1,0 +1,2 @@
+CREATE TABLE CF (CBarCode TEXT, FBarCode TEXT NOT NULL DEFAULT '', State TEXT);
+CREATE TABLE LogRecord (LogInfo TEXT, LogTime TEXT, LogRemark TEXT);
