@@ -47,7 +47,7 @@ namespace BarCode
             }
             else
             {
-                int end = lines.IndexOf("[" + section + "]");
+                int end = lines.FindIndex(line => line.Trim() == "[" + section + "]");
                 if (end < 0)
                 {
                     lines.Add("[" + section + "]");
