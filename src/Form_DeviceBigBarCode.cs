@@ -248,14 +248,13 @@ namespace BarCode
         private void Form_DeviceBigBarCode_Load(object sender, EventArgs e)
         {
             Label_BigBarCodeNUMBER.Location = new System.Drawing.Point(Form_Main.IniFileInfo.BIGBARCODENUMBERLOCALX, Form_Main.IniFileInfo.BIGBARCODENUMBERLOCALY);
-            // Only the font name and size are restored. The font is built as Regular, so saved
-            // italic, underline, strikeout and style values do not appear here.
-            Font font1 = new Font(Form_Main.IniFileInfo.BIGBARCODENUMBERFONTNAME, Form_Main.IniFileInfo.BIGBARCODENUMBERFONTSIZE, FontStyle.Regular);
+            // The saved style carries the italic, underline, strikeout and bold flags.
+            Font font1 = new Font(Form_Main.IniFileInfo.BIGBARCODENUMBERFONTNAME, Form_Main.IniFileInfo.BIGBARCODENUMBERFONTSIZE, Form_Main.IniFileInfo.BIGBARCODENUMBERSTYLE);
             Label_BigBarCodeNUMBER.Font = font1;
 
             Label_BigBarCode.Location = new System.Drawing.Point(Form_Main.IniFileInfo.BIGBARCODELOCALX, Form_Main.IniFileInfo.BIGBARCODELOCALY);
             // The barcode label takes its saved font name in place of the designer's "Code 128".
-            Font font2 = new Font(Form_Main.IniFileInfo.BIGBARCODEFONTNAME, Form_Main.IniFileInfo.BIGBARCODEFONTSIZE, FontStyle.Regular);
+            Font font2 = new Font(Form_Main.IniFileInfo.BIGBARCODEFONTNAME, Form_Main.IniFileInfo.BIGBARCODEFONTSIZE, Form_Main.IniFileInfo.BIGBARCODESTYLE);
             Label_BigBarCode.Font = font2;
             // Fills both panels before any drag, so they show the loaded positions.
             statusBar1.Panels[1].Text = "X:" + Label_BigBarCode.Location.X.ToString() + " Y:" + Label_BigBarCode.Location.Y.ToString();

@@ -26,14 +26,14 @@ namespace BarCode
             float FontSizeNUMBER = Form_Main.IniFileInfo.SMALLBARCODENUMBERFONTSIZE;           
             // A stored size of zero or below makes this constructor throw, and the form fails to
             // load. A name that is not installed does not throw; a default family is substituted.
-            Font FontNUMBER = new Font(FontNameNUMBER, FontSizeNUMBER, FontStyle.Regular);
+            Font FontNUMBER = new Font(FontNameNUMBER, FontSizeNUMBER, Form_Main.IniFileInfo.SMALLBARCODENUMBERSTYLE);
             Label_SmallBarCodeNUMBER1.Font = FontNUMBER;
 
             
             Label_SmallBarCode1.Location = new Point(Form_Main.IniFileInfo.SMALLBARCODELOCALX1, Form_Main.IniFileInfo.SMALLBARCODELOCALY1);
             String FontName = Form_Main.IniFileInfo.SMALLBARCODEFONTNAME;
             float FontSize = Form_Main.IniFileInfo.SMALLBARCODEFONTSIZE;
-            Font Font = new Font(FontName, FontSize, FontStyle.Regular);
+            Font Font = new Font(FontName, FontSize, Form_Main.IniFileInfo.SMALLBARCODESTYLE);
             Label_SmallBarCode1.Font = Font;
             
             

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -17,10 +18,12 @@ namespace BarCode
             public int BIGBARCODELOCALX, BIGBARCODELOCALY, BIGBARCODENUMBERLOCALX, BIGBARCODENUMBERLOCALY;
             public string BIGBARCODEFONTNAME, BIGBARCODENUMBERFONTNAME;
             public float BIGBARCODEFONTSIZE, BIGBARCODENUMBERFONTSIZE;
+            public FontStyle BIGBARCODESTYLE, BIGBARCODENUMBERSTYLE;
             public int SMALLBARCODELOCALX1, SMALLBARCODELOCALY1, SMALLBARCODELOCALX2, SMALLBARCODELOCALY2;
             public int SMALLBARCODENUMBERLOCALX1, SMALLBARCODENUMBERLOCALY1, SMALLBARCODENUMBERLOCALX2, SMALLBARCODENUMBERLOCALY2;
             public string SMALLBARCODEFONTNAME, SMALLBARCODENUMBERFONTNAME, SMALLBARCODESDFLAG;
             public float SMALLBARCODEFONTSIZE, SMALLBARCODENUMBERFONTSIZE;
+            public FontStyle SMALLBARCODESTYLE, SMALLBARCODENUMBERSTYLE;
             public int BARCODELENTH;
         }
 
@@ -48,10 +51,13 @@ namespace BarCode
             IniFileInfo.BIGBARCODEFONTNAME = ini.ReadString("BIGBARCODE", "BIGBARCODEFONTNAME");
             // The screens write sizes with the current culture, so they are read back with it.
             IniFileInfo.BIGBARCODEFONTSIZE = float.Parse(ini.ReadString("BIGBARCODE", "BIGBARCODEFONTSIZE"), CultureInfo.CurrentCulture);
+            // The screens write a style by its flag names, such as "Italic, Underline".
+            IniFileInfo.BIGBARCODESTYLE = (FontStyle)Enum.Parse(typeof(FontStyle), ini.ReadString("BIGBARCODE", "BIGBARCODESTYLE"));
             IniFileInfo.BIGBARCODENUMBERLOCALX = int.Parse(ini.ReadString("BIGBARCODE", "BIGBARCODENUMBERLOCALX"));
             IniFileInfo.BIGBARCODENUMBERLOCALY = int.Parse(ini.ReadString("BIGBARCODE", "BIGBARCODENUMBERLOCALY"));
             IniFileInfo.BIGBARCODENUMBERFONTNAME = ini.ReadString("BIGBARCODE", "BIGBARCODENUMBERFONTNAME");
             IniFileInfo.BIGBARCODENUMBERFONTSIZE = float.Parse(ini.ReadString("BIGBARCODE", "BIGBARCODENUMBERFONTSIZE"), CultureInfo.CurrentCulture);
+            IniFileInfo.BIGBARCODENUMBERSTYLE = (FontStyle)Enum.Parse(typeof(FontStyle), ini.ReadString("BIGBARCODE", "BIGBARCODENUMBERSTYLE"));
 
             IniFileInfo.SMALLBARCODELOCALX1 = int.Parse(ini.ReadString("SMALLBARCODE", "SMALLBARCODELOCALX1"));
             IniFileInfo.SMALLBARCODELOCALY1 = int.Parse(ini.ReadString("SMALLBARCODE", "SMALLBARCODELOCALY1"));
@@ -63,8 +69,10 @@ namespace BarCode
             IniFileInfo.SMALLBARCODENUMBERLOCALY2 = int.Parse(ini.ReadString("SMALLBARCODE", "SMALLBARCODENUMBERLOCALY2"));
             IniFileInfo.SMALLBARCODEFONTNAME = ini.ReadString("SMALLBARCODE", "SMALLBARCODEFONTNAME");
             IniFileInfo.SMALLBARCODEFONTSIZE = float.Parse(ini.ReadString("SMALLBARCODE", "SMALLBARCODEFONTSIZE"), CultureInfo.CurrentCulture);
+            IniFileInfo.SMALLBARCODESTYLE = (FontStyle)Enum.Parse(typeof(FontStyle), ini.ReadString("SMALLBARCODE", "SMALLBARCODESTYLE"));
             IniFileInfo.SMALLBARCODENUMBERFONTNAME = ini.ReadString("SMALLBARCODE", "SMALLBARCODENUMBERFONTNAME");
             IniFileInfo.SMALLBARCODENUMBERFONTSIZE = float.Parse(ini.ReadString("SMALLBARCODE", "SMALLBARCODENUMBERFONTSIZE"), CultureInfo.CurrentCulture);
+            IniFileInfo.SMALLBARCODENUMBERSTYLE = (FontStyle)Enum.Parse(typeof(FontStyle), ini.ReadString("SMALLBARCODE", "SMALLBARCODENUMBERSTYLE"));
             IniFileInfo.SMALLBARCODESDFLAG = ini.ReadString("SMALLBARCODE", "SMALLBARCODESDFLAG");
 
             IniFileInfo.BARCODELENTH = int.Parse(ini.ReadString("BARCODE", "BARCODELENTH"));

@@ -24,7 +24,7 @@ namespace BarCode.Tests
                     form.Show();
                     Label label = Field<Label>(form, "Label_BigBarCode");
                     label.Location = new Point(50, -3);
-                    label.Font = new Font(label.Font.FontFamily, 12.5f);
+                    label.Font = new Font(label.Font.FontFamily, 12.5f, FontStyle.Italic | FontStyle.Underline);
                     Call(form, "Label_BigBarCode_MouseUp", label, Release);
                     Assert.Equal("X:0 Y:0", Field<StatusBar>(form, "statusBar1").Panels[1].Text);
                 }
@@ -39,6 +39,7 @@ namespace BarCode.Tests
                     Label label = Field<Label>(form, "Label_BigBarCode");
                     Assert.Equal(Point.Empty, label.Location);
                     Assert.Equal(12.5f, label.Font.Size);
+                    Assert.Equal(FontStyle.Italic | FontStyle.Underline, label.Font.Style);
                     Assert.Equal(new Point(228, 134), Field<Label>(form, "Label_BigBarCodeNUMBER").Location);
                 }
             }
@@ -56,6 +57,7 @@ namespace BarCode.Tests
                 form.Show();
                 Label label = Field<Label>(form, "Label_SmallBarCode2");
                 label.Location = new Point(-5, 40);
+                label.Font = new Font(label.Font, FontStyle.Bold);
                 Call(form, "Label_SmallBarCode2_MouseUp", label, Release);
                 Assert.Equal("X2:0 Y2:0", Field<StatusBar>(form, "statusBar1").Panels[2].Text);
             }
@@ -66,6 +68,7 @@ namespace BarCode.Tests
             {
                 form.Show();
                 Assert.Equal(Point.Empty, Field<Label>(form, "Label_SmallBarCode2").Location);
+                Assert.True(Field<Label>(form, "Label_SmallBarCode1").Font.Bold);
                 Assert.Equal(new Point(119, 137), Field<Label>(form, "Label_SmallBarCode1").Location);
             }
         }
@@ -105,11 +108,11 @@ namespace BarCode.Tests
         {
             string[] before = File.ReadAllLines(Path.Combine(Application.StartupPath, "BarCode.ini"));
             IniFile.GetInstance.WriteString("SMALLBARCODE", "SMALLBARCODELOCALX1", "7");
-            IniFile.GetInstance.WriteString("BIGBARCODE", "BIGBARCODESTYLE", "Bold");
+            IniFile.GetInstance.WriteString("BIGBARCODE", "BIGBARCODEITALIC", "True");
             IniFile.GetInstance.WriteString("NEWSECTION", "BIGBARCODESTYLE", "Italic");
 
             Assert.Equal("7", Setting("SMALLBARCODE", "SMALLBARCODELOCALX1"));
-            Assert.Equal("Bold", Setting("BIGBARCODE", "BIGBARCODESTYLE"));
+            Assert.Equal("True", Setting("BIGBARCODE", "BIGBARCODEITALIC"));
             Assert.Equal("Italic", Setting("NEWSECTION", "BIGBARCODESTYLE"));
             string section = "";
             foreach (string line in before)
