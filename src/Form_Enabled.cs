@@ -45,14 +45,14 @@ namespace BarCode
             try
             {
                 connection.Open();
-                // Matches any row whose own or parent code contains BarCode anywhere, so one input
-                // can activate several rows, such as a parent together with its children.
+                // Matches the row whose own code is BarCode and the rows whose parent code is
+                // BarCode, so one input activates a parent together with its children.
                 string cmdText = "update CF set State='激活' where CBarCode like ? or FBarCode like ?";
                 // OLE DB binds "?" placeholders by position and ignores the parameter names, so
                 // the two AddWithValue calls must stay in the order of the placeholders.
                 OleDbCommand command = new OleDbCommand(cmdText, connection);
-                command.Parameters.AddWithValue("@CBarCode", "%" + BarCode + "%");
-                command.Parameters.AddWithValue("@FBarCode", "%" + BarCode + "%");
+                command.Parameters.AddWithValue("@CBarCode", BarCode);
+                command.Parameters.AddWithValue("@FBarCode", BarCode);
                 command.ExecuteNonQuery();
                 // Reached only if the update did not throw. The entry is written even when no row
                 // matched.
@@ -78,11 +78,12 @@ namespace BarCode
             this.LoadingBarCode("");
         }
 
-        public void ImportBarCodeDB(string PachFileName)
+        public bool ImportBarCodeDB(string PachFileName)
         {
+            FileStream stream = null;
             try
             {
-                FileStream stream = new FileStream(PachFileName, FileMode.Open, FileAccess.Read);
+                stream = new FileStream(PachFileName, FileMode.Open, FileAccess.Read);
                 // The import file is read as GB2312 text.
                 StreamReader reader = new StreamReader(stream, Encoding.GetEncoding("GB2312"));
                 reader.BaseStream.Seek(0L, SeekOrigin.Begin);
@@ -112,6 +113,7 @@ namespace BarCode
                     text = (line == null) ? null : line.Trim();
                 }
                 reader.Close();
+                return true;
             }
             catch (FileNotFoundException)
             {
@@ -123,8 +125,13 @@ namespace BarCode
             }
             finally
             {
+                if (stream != null)
+                {
+                    stream.Close();
+                }
                 base.UseWaitCursor = false;
             }
+            return false;
         }
 
         private void InitializeComponent()
@@ -370,12 +377,16 @@ namespace BarCode
                 fileName = dialog.FileName;
                 if (fileName != "")
                 {
-                    // ImportBarCodeDB shows its own errors and does not rethrow, so the lines
-                    // below run whenever a file was chosen.
-                    this.ImportBarCodeDB(fileName);
+                    // ImportBarCodeDB shows its own errors and does not rethrow. The list is
+                    // reloaded either way, but only a whole import is logged and reported as a
+                    // success.
+                    bool imported = this.ImportBarCodeDB(fileName);
                     this.LoadingBarCode("");
-                    LogRecord.InsertLogInfoDB("激活 批量导入:" + fileName, DateTime.Now.ToString(), "");
-                    MessageBox.Show("已成功批量导入", "激活批量导入成功");
+                    if (imported)
+                    {
+                        LogRecord.InsertLogInfoDB("激活 批量导入:" + fileName, DateTime.Now.ToString(), "");
+                        MessageBox.Show("已成功批量导入", "激活批量导入成功");
+                    }
                 }
             }
             catch (Exception exception)

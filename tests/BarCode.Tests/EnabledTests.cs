@@ -63,6 +63,11 @@ namespace BarCode.Tests
                 Assert.Equal(new[] { Middle11, Small111 }, Activated());
                 Assert.Equal(new[] { Middle11, Small111 }, Field<ListView>(form, "listView_BarCode").Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(code => code));
                 Assert.Contains(Middle11, (string)Query("SELECT LogInfo FROM LogRecord").Rows[0][0]);
+
+                // A part of Root1's code activates no code that merely contains it.
+                box.Text = "0000000001";
+                Call(form, "TxtBox_BarCode_KeyDown", box, new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { Middle11, Small111 }, Activated());
             }
         }
 
