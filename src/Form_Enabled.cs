@@ -304,32 +304,27 @@ namespace BarCode
                 Application.DoEvents();
                 for (int i = 0; i < table.Rows.Count; i++)
                 {
-                    TreeNode node2 = null;
-                    TreeNode node3 = null;
-                    TreeNode node = new TreeNode(table.Rows[i][0].ToString());
-                    this.treeView_FinishBarCode.Nodes.Add(node);
+                    TreeNode bigNode = new TreeNode(table.Rows[i][0].ToString());
+                    this.treeView_FinishBarCode.Nodes.Add(bigNode);
                     // Builds exactly three levels, root, middle and small. Codes nested deeper are
                     // not shown. Each node runs its own query on the one open connection.
-                    string str2 = "SELECT CBarCode FROM CF where FBarCode=?";
-                    OleDbDataAdapter adapter2 = new OleDbDataAdapter(str2, selectConnection);
+                    OleDbDataAdapter adapter2 = new OleDbDataAdapter("SELECT CBarCode FROM CF where FBarCode=?", selectConnection);
                     adapter2.SelectCommand.Parameters.AddWithValue("@FBarCode", table.Rows[i][0].ToString());
                     DataSet set2 = new DataSet();
                     adapter2.Fill(set2, "tablesMiddleBarCode");
                     DataTable table2 = set2.Tables["tablesMiddleBarCode"];
                     for (int j = 0; j < table2.Rows.Count; j++)
                     {
-                        node3 = new TreeNode(table2.Rows[j][0].ToString());
-                        node.Nodes.Add(node3);
-                        string str3 = "SELECT CBarCode FROM CF where FBarCode=?";
-                        OleDbDataAdapter adapter3 = new OleDbDataAdapter(str3, selectConnection);
+                        TreeNode middleNode = new TreeNode(table2.Rows[j][0].ToString());
+                        bigNode.Nodes.Add(middleNode);
+                        OleDbDataAdapter adapter3 = new OleDbDataAdapter("SELECT CBarCode FROM CF where FBarCode=?", selectConnection);
                         adapter3.SelectCommand.Parameters.AddWithValue("@FBarCode", table2.Rows[j][0].ToString());
                         DataSet set3 = new DataSet();
                         adapter3.Fill(set3, "tablesSmallBarCode");
                         DataTable table3 = set3.Tables["tablesSmallBarCode"];
                         for (int k = 0; k < table3.Rows.Count; k++)
                         {
-                            node2 = new TreeNode(table3.Rows[k][0].ToString());
-                            node3.Nodes.Add(node2);
+                            middleNode.Nodes.Add(new TreeNode(table3.Rows[k][0].ToString()));
                         }
                     }
                 }
