@@ -62,9 +62,9 @@ namespace BarCode
             {
                 MessageBox.Show(exception.Message);
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                MessageBox.Show(exception2.Message);
+                MessageBox.Show(exception.Message);
             }
             finally
             {
@@ -93,7 +93,7 @@ namespace BarCode
                 base.UseWaitCursor = true;
                 Application.DoEvents();
                 // The first blank line ends the import, and any lines after it are skipped.
-                while (((text != "") && (text != null)) && ((text != "\0") && (text != "\n")))
+                while (text != "" && text != null && text != "\0" && text != "\n")
                 {
                     // Splits a line into fixed-width codes. With BARCODELENTH 20 and a
                     // 45-character line, the chunks start at 0, 20 and 40, and the last 5
@@ -136,7 +136,7 @@ namespace BarCode
 
         private void InitializeComponent()
         {
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(Form_Enabled));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Enabled));
             this.splitContainer1 = new SplitContainer();
             this.groupBox1 = new GroupBox();
             this.treeView_FinishBarCode = new TreeView();
@@ -226,7 +226,7 @@ namespace BarCode
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(1016, 734);
             base.Controls.Add(this.splitContainer1);
-            base.Icon = (Icon)manager.GetObject("$this.Icon");
+            base.Icon = (Icon)resources.GetObject("$this.Icon");
             base.MaximizeBox = false;
             base.MinimizeBox = false;
             base.Name = "Form_Enabled";
@@ -276,9 +276,9 @@ namespace BarCode
             {
                 MessageBox.Show(exception.Message);
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                MessageBox.Show(exception2.Message);
+                MessageBox.Show(exception.Message);
             }
             finally
             {
@@ -333,9 +333,9 @@ namespace BarCode
             {
                 MessageBox.Show(exception.Message);
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                MessageBox.Show(exception2.Message);
+                MessageBox.Show(exception.Message);
             }
             finally
             {
@@ -348,12 +348,12 @@ namespace BarCode
         {
             // Acts only on Enter with non-blank text. The converted text is used for both the
             // check and the activation.
-            if ((SBCDBC.ToDBC(this.TxtBox_BarCode.Text.Trim()) != "") && (e.KeyCode == Keys.Return))
+            if (SBCDBC.ToDBC(this.TxtBox_BarCode.Text.Trim()) != "" && e.KeyCode == Keys.Return)
             {
-                string str = SBCDBC.ToDBC(this.TxtBox_BarCode.Text.Trim());
-                this.EnabledBarCode(str);
+                string barCode = SBCDBC.ToDBC(this.TxtBox_BarCode.Text.Trim());
+                this.EnabledBarCode(barCode);
                 // Afterwards the list shows only the codes matching the input, not all rows.
-                this.LoadingBarCode(str);
+                this.LoadingBarCode(barCode);
             }
         }
 
@@ -361,7 +361,6 @@ namespace BarCode
         {
             try
             {
-                string fileName = "";
                 OpenFileDialog dialog = new OpenFileDialog();
                 dialog.Title = "批量导入";
                 dialog.DefaultExt = "dat";
@@ -369,7 +368,7 @@ namespace BarCode
                 // The dialog result is ignored. Cancelling leaves FileName empty, and the check
                 // below then skips the import.
                 dialog.ShowDialog();
-                fileName = dialog.FileName;
+                string fileName = dialog.FileName;
                 if (fileName != "")
                 {
                     // ImportBarCodeDB shows its own errors and does not rethrow. The list is
