@@ -119,21 +119,20 @@ namespace BarCode
         /// </summary>
         private void Label_SmallBarCodeNUMBER1_MouseDoubleClick(object o, MouseEventArgs e)
         {
-            FontDialog font;
-            font = new FontDialog();
-            font.Font = ((Control)o).Font;
-            font.Color = ((Control)o).ForeColor;
-            font.ShowColor = true;
-            font.ShowEffects = true;
+            FontDialog fontDlg = new FontDialog();
+            fontDlg.Font = ((Control)o).Font;
+            fontDlg.Color = ((Control)o).ForeColor;
+            fontDlg.ShowColor = true;
+            fontDlg.ShowEffects = true;
             // The dialog refuses a typed name that is not installed, so only installed family
             // names reach the settings file.
-            font.FontMustExist = true;            
+            fontDlg.FontMustExist = true;            
             // Cancel leaves both the label and the settings unchanged; nothing is written or
             // logged.
-            if (font.ShowDialog() == DialogResult.OK)
+            if (fontDlg.ShowDialog() == DialogResult.OK)
             {
-                ((Control)o).Font = font.Font;
-                ((Control)o).ForeColor = font.Color;
+                ((Control)o).Font = fontDlg.Font;
+                ((Control)o).ForeColor = fontDlg.Color;
 
                 // The location is unchanged by a font change. It is written again along with every
                 // font key, the same set MouseUp writes for this label.
@@ -252,20 +251,19 @@ namespace BarCode
         /// </summary>
         private void Label_SmallBarCode1_MouseDoubleClick(object o, MouseEventArgs e)
         {
-            FontDialog font;
-            font = new FontDialog();
+            FontDialog fontDlg = new FontDialog();
             // The dialog opens on the label's current font and color, so confirming without
             // changes saves the existing values.
-            font.Font = ((Control)o).Font;
-            font.Color = ((Control)o).ForeColor;
-            font.ShowColor = true;
-            font.ShowEffects = true;
-            font.FontMustExist = true;
+            fontDlg.Font = ((Control)o).Font;
+            fontDlg.Color = ((Control)o).ForeColor;
+            fontDlg.ShowColor = true;
+            fontDlg.ShowEffects = true;
+            fontDlg.FontMustExist = true;
             
-            if (font.ShowDialog() == DialogResult.OK)
+            if (fontDlg.ShowDialog() == DialogResult.OK)
             {
-                ((Control)o).Font = font.Font;
-                ((Control)o).ForeColor = font.Color;
+                ((Control)o).Font = fontDlg.Font;
+                ((Control)o).ForeColor = fontDlg.Color;
 
                 statusBar1.Panels[0].Text = "X1:" + Label_SmallBarCode1.Location.X.ToString() + " Y1:" + Label_SmallBarCode1.Location.Y.ToString();
 
@@ -368,18 +366,17 @@ namespace BarCode
         /// </summary>
         private void Label_SmallBarCodeNUMBER2_MouseDoubleClick(object o, MouseEventArgs e)
         {
-            FontDialog font;
-            font = new FontDialog();
-            font.Font = ((Control)o).Font;
-            font.Color = ((Control)o).ForeColor;
-            font.ShowColor = true;
-            font.ShowEffects = true;
-            font.FontMustExist = true;
+            FontDialog fontDlg = new FontDialog();
+            fontDlg.Font = ((Control)o).Font;
+            fontDlg.Color = ((Control)o).ForeColor;
+            fontDlg.ShowColor = true;
+            fontDlg.ShowEffects = true;
+            fontDlg.FontMustExist = true;
             
-            if (font.ShowDialog() == DialogResult.OK)
+            if (fontDlg.ShowDialog() == DialogResult.OK)
             {
-                ((Control)o).Font = font.Font;
-                ((Control)o).ForeColor = font.Color;
+                ((Control)o).Font = fontDlg.Font;
+                ((Control)o).ForeColor = fontDlg.Color;
 
                 statusBar1.Panels[3].Text = "X2:" + Label_SmallBarCodeNUMBER2.Location.X.ToString() + " Y2:" + Label_SmallBarCodeNUMBER2.Location.Y.ToString();
 
@@ -478,18 +475,17 @@ namespace BarCode
         /// </summary>
         private void Label_SmallBarCode2_MouseDoubleClick(object o, MouseEventArgs e)
         {
-            FontDialog font;
-            font = new FontDialog();
-            font.Font = ((Control)o).Font;
-            font.Color = ((Control)o).ForeColor;
-            font.ShowColor = true;
-            font.ShowEffects = true;
-            font.FontMustExist = true;
+            FontDialog fontDlg = new FontDialog();
+            fontDlg.Font = ((Control)o).Font;
+            fontDlg.Color = ((Control)o).ForeColor;
+            fontDlg.ShowColor = true;
+            fontDlg.ShowEffects = true;
+            fontDlg.FontMustExist = true;
             
-            if (font.ShowDialog() == DialogResult.OK)
+            if (fontDlg.ShowDialog() == DialogResult.OK)
             {
-                ((Control)o).Font = font.Font;
-                ((Control)o).ForeColor = font.Color;
+                ((Control)o).Font = fontDlg.Font;
+                ((Control)o).ForeColor = fontDlg.Color;
 
                 statusBar1.Panels[2].Text = "X2:" + Label_SmallBarCode2.Location.X.ToString() + " Y2:" + Label_SmallBarCode2.Location.Y.ToString();
 
