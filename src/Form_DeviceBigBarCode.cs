@@ -126,8 +126,7 @@ namespace BarCode
             // 0).
             if (X < 0 || Y < 0)
             {
-                Point p = new Point(0, 0);
-                label1.Location = p;
+                label1.Location = new Point(0, 0);
                   
             }
 
@@ -218,8 +217,7 @@ namespace BarCode
 
             if (X < 0 || Y < 0)
             {
-                Point p = new Point(0, 0);
-                label1.Location = p;
+                label1.Location = new Point(0, 0);
 
             }
 
@@ -249,13 +247,11 @@ namespace BarCode
         {
             Label_BigBarCodeNUMBER.Location = new System.Drawing.Point(Form_Main.IniFileInfo.BIGBARCODENUMBERLOCALX, Form_Main.IniFileInfo.BIGBARCODENUMBERLOCALY);
             // The saved style carries the italic, underline, strikeout and bold flags.
-            Font font1 = new Font(Form_Main.IniFileInfo.BIGBARCODENUMBERFONTNAME, Form_Main.IniFileInfo.BIGBARCODENUMBERFONTSIZE, Form_Main.IniFileInfo.BIGBARCODENUMBERSTYLE);
-            Label_BigBarCodeNUMBER.Font = font1;
+            Label_BigBarCodeNUMBER.Font = new Font(Form_Main.IniFileInfo.BIGBARCODENUMBERFONTNAME, Form_Main.IniFileInfo.BIGBARCODENUMBERFONTSIZE, Form_Main.IniFileInfo.BIGBARCODENUMBERSTYLE);
 
             Label_BigBarCode.Location = new System.Drawing.Point(Form_Main.IniFileInfo.BIGBARCODELOCALX, Form_Main.IniFileInfo.BIGBARCODELOCALY);
             // The barcode label takes its saved font name in place of the designer's "Code 128".
-            Font font2 = new Font(Form_Main.IniFileInfo.BIGBARCODEFONTNAME, Form_Main.IniFileInfo.BIGBARCODEFONTSIZE, Form_Main.IniFileInfo.BIGBARCODESTYLE);
-            Label_BigBarCode.Font = font2;
+            Label_BigBarCode.Font = new Font(Form_Main.IniFileInfo.BIGBARCODEFONTNAME, Form_Main.IniFileInfo.BIGBARCODEFONTSIZE, Form_Main.IniFileInfo.BIGBARCODESTYLE);
             // Fills both panels before any drag, so they show the loaded positions.
             statusBar1.Panels[1].Text = "X:" + Label_BigBarCode.Location.X.ToString() + " Y:" + Label_BigBarCode.Location.Y.ToString();
             statusBar1.Panels[0].Text = "X:" + Label_BigBarCodeNUMBER.Location.X.ToString() + " Y:" + Label_BigBarCodeNUMBER.Location.Y.ToString();

@@ -22,19 +22,15 @@ namespace BarCode
             // keys. So one Font object goes to both number labels and another to both barcode
             // labels.
             Label_SmallBarCodeNUMBER1.Location = new Point(Form_Main.IniFileInfo.SMALLBARCODENUMBERLOCALX1, Form_Main.IniFileInfo.SMALLBARCODENUMBERLOCALY1);
-            String FontNameNUMBER = Form_Main.IniFileInfo.SMALLBARCODENUMBERFONTNAME;
-            float FontSizeNUMBER = Form_Main.IniFileInfo.SMALLBARCODENUMBERFONTSIZE;           
             // A stored size of zero or below makes this constructor throw, and the form fails to
             // load. A name that is not installed does not throw; a default family is substituted.
-            Font FontNUMBER = new Font(FontNameNUMBER, FontSizeNUMBER, Form_Main.IniFileInfo.SMALLBARCODENUMBERSTYLE);
+            Font FontNUMBER = new Font(Form_Main.IniFileInfo.SMALLBARCODENUMBERFONTNAME, Form_Main.IniFileInfo.SMALLBARCODENUMBERFONTSIZE, Form_Main.IniFileInfo.SMALLBARCODENUMBERSTYLE);
             Label_SmallBarCodeNUMBER1.Font = FontNUMBER;
 
             
             Label_SmallBarCode1.Location = new Point(Form_Main.IniFileInfo.SMALLBARCODELOCALX1, Form_Main.IniFileInfo.SMALLBARCODELOCALY1);
-            String FontName = Form_Main.IniFileInfo.SMALLBARCODEFONTNAME;
-            float FontSize = Form_Main.IniFileInfo.SMALLBARCODEFONTSIZE;
-            Font Font = new Font(FontName, FontSize, Form_Main.IniFileInfo.SMALLBARCODESTYLE);
-            Label_SmallBarCode1.Font = Font;
+            Font FontBarCode = new Font(Form_Main.IniFileInfo.SMALLBARCODEFONTNAME, Form_Main.IniFileInfo.SMALLBARCODEFONTSIZE, Form_Main.IniFileInfo.SMALLBARCODESTYLE);
+            Label_SmallBarCode1.Font = FontBarCode;
             
             
             
@@ -45,7 +41,7 @@ namespace BarCode
             Label_SmallBarCodeNUMBER2.Font = FontNUMBER;
 
             Label_SmallBarCode2.Location = new Point(Form_Main.IniFileInfo.SMALLBARCODELOCALX2, Form_Main.IniFileInfo.SMALLBARCODELOCALY2);
-            Label_SmallBarCode2.Font = Font;
+            Label_SmallBarCode2.Font = FontBarCode;
 
             // The panel order is fixed: 0 barcode row 1, 1 number row 1, 2 barcode row 2, 3 number
             // row 2, 4 row mode. Every handler updates its own label's panel by this index.
@@ -215,8 +211,7 @@ namespace BarCode
             // 0, not 0, 40. Coordinates past the right or bottom edge are kept as they are.
             if (labelLocationX < 0 || labelLocationY < 0)
             {
-                Point labelLocation = new Point(0, 0);
-                Label_SmallBarCodeNUMBER1.Location = labelLocation;
+                Label_SmallBarCodeNUMBER1.Location = new Point(0, 0);
             }
 
             statusBar1.Panels[1].Text = "X1:" + Label_SmallBarCodeNUMBER1.Location.X.ToString() + " Y1:" + Label_SmallBarCodeNUMBER1.Location.Y.ToString();
@@ -328,8 +323,7 @@ namespace BarCode
             // Same reset rule as row 1: either axis negative sends the label to (0, 0).
             if (labelLocationX < 0 || labelLocationY < 0)
             {
-                Point labelLocation = new Point(0, 0);
-                Label_SmallBarCode1.Location = labelLocation;
+                Label_SmallBarCode1.Location = new Point(0, 0);
             }
 
             statusBar1.Panels[0].Text = "X1:" + Label_SmallBarCode1.Location.X.ToString() + " Y1:" + Label_SmallBarCode1.Location.Y.ToString();
@@ -440,8 +434,7 @@ namespace BarCode
             // A negative X or Y moves the label back to the origin before saving.
             if (labelLocationX < 0 || labelLocationY < 0)
             {
-                Point labelLocation = new Point(0, 0);
-                Label_SmallBarCodeNUMBER2.Location = labelLocation;
+                Label_SmallBarCodeNUMBER2.Location = new Point(0, 0);
             }
             // Panel 3 belongs to the row 2 number label.
             statusBar1.Panels[3].Text = "X2:" + Label_SmallBarCodeNUMBER2.Location.X.ToString() + " Y2:" + Label_SmallBarCodeNUMBER2.Location.Y.ToString();
@@ -549,8 +542,7 @@ namespace BarCode
             // Either axis negative resets both coordinates to 0 before the save.
             if (labelLocationX < 0 || labelLocationY < 0)
             {
-                Point labelLocation = new Point(0, 0);
-                Label_SmallBarCode2.Location = labelLocation;
+                Label_SmallBarCode2.Location = new Point(0, 0);
             }
 
             // Panel 2 belongs to the row 2 barcode label.
